@@ -12,7 +12,7 @@ namespace Renrotro
         /// <summary>
         /// True while playing; the first click pauses.
         /// </summary>
-        private bool t = true;
+        private bool isPlaying = true;
         public Window1()
         {
             InitializeComponent();
@@ -35,15 +35,15 @@ namespace Renrotro
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
-            if (t)
+            if (isPlaying)
             {
                 mediaElement1.Pause();
-                t = false;
+                isPlaying = false;
             }
             else
             {
                 mediaElement1.Play();
-                t = true;
+                isPlaying = true;
             }
         }
     }
